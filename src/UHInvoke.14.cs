@@ -1,8 +1,6 @@
 using System.Collections.Concurrent;
 using System.Reflection;
 using System.Reflection.Emit;
-using Invoker = UHInvoke.Invoker;
-using Frame = UHInvoke.Frame;
 
 public static partial class UHInvoke 
 {

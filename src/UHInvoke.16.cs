@@ -77,27 +77,11 @@ public static partial class UHInvoke
     private delegate void Delegate_5_24_V<T0, T1, T2, T3, T4>(T0 a0, T1 a1, T2 a2, ref T3 a3, ref T4 a4);
     private delegate TR Delegate_5_25_R<T0, T1, T2, T3, T4, TR>(ref T0 a0, T1 a1, T2 a2, ref T3 a3, ref T4 a4);
     private delegate void Delegate_5_25_V<T0, T1, T2, T3, T4>(ref T0 a0, T1 a1, T2 a2, ref T3 a3, ref T4 a4);
-    private delegate TR Delegate_5_26_R<T0, T1, T2, T3, T4, TR>(T0 a0, ref T1 a1, T2 a2, ref T3 a3, ref T4 a4);
-    private delegate void Delegate_5_26_V<T0, T1, T2, T3, T4>(T0 a0, ref T1 a1, T2 a2, ref T3 a3, ref T4 a4);
-    private delegate TR Delegate_5_27_R<T0, T1, T2, T3, T4, TR>(ref T0 a0, ref T1 a1, T2 a2, ref T3 a3, ref T4 a4);
-    private delegate void Delegate_5_27_V<T0, T1, T2, T3, T4>(ref T0 a0, ref T1 a1, T2 a2, ref T3 a3, ref T4 a4);
-    private delegate TR Delegate_5_28_R<T0, T1, T2, T3, T4, TR>(T0 a0, T1 a1, ref T2 a2, ref T3 a3, ref T4 a4);
-    private delegate void Delegate_5_28_V<T0, T1, T2, T3, T4>(T0 a0, T1 a1, ref T2 a2, ref T3 a3, ref T4 a4);
-    private delegate TR Delegate_5_29_R<T0, T1, T2, T3, T4, TR>(ref T0 a0, T1 a1, ref T2 a2, ref T3 a3, ref T4 a4);
-    private delegate void Delegate_5_29_V<T0, T1, T2, T3, T4>(ref T0 a0, T1 a1, ref T2 a2, ref T3 a3, ref T4 a4);
     /// <summary>
     /// Mask 2 sets only bit 1, so only a1 is by ref.
     /// </summary>
     private delegate TR Delegate_5_2_R<T0, T1, T2, T3, T4, TR>(T0 a0, ref T1 a1, T2 a2, T3 a3, T4 a4);
     private delegate void Delegate_5_2_V<T0, T1, T2, T3, T4>(T0 a0, ref T1 a1, T2 a2, T3 a3, T4 a4);
-    private delegate TR Delegate_5_30_R<T0, T1, T2, T3, T4, TR>(T0 a0, ref T1 a1, ref T2 a2, ref T3 a3, ref T4 a4);
-    private delegate void Delegate_5_30_V<T0, T1, T2, T3, T4>(T0 a0, ref T1 a1, ref T2 a2, ref T3 a3, ref T4 a4);
-    /// <summary>
-    /// Mask 31 sets all five bits, so every argument is by ref. It is the largest mask that five
-    /// arguments allow.
-    /// </summary>
-    private delegate TR Delegate_5_31_R<T0, T1, T2, T3, T4, TR>(ref T0 a0, ref T1 a1, ref T2 a2, ref T3 a3, ref T4 a4);
-    private delegate void Delegate_5_31_V<T0, T1, T2, T3, T4>(ref T0 a0, ref T1 a1, ref T2 a2, ref T3 a3, ref T4 a4);
     private delegate TR Delegate_5_3_R<T0, T1, T2, T3, T4, TR>(ref T0 a0, ref T1 a1, T2 a2, T3 a3, T4 a4);
     private delegate void Delegate_5_3_V<T0, T1, T2, T3, T4>(ref T0 a0, ref T1 a1, T2 a2, T3 a3, T4 a4);
     private delegate TR Delegate_5_4_R<T0, T1, T2, T3, T4, TR>(T0 a0, T1 a1, ref T2 a2, T3 a3, T4 a4);
@@ -112,18 +96,6 @@ public static partial class UHInvoke
     private delegate void Delegate_5_8_V<T0, T1, T2, T3, T4>(T0 a0, T1 a1, T2 a2, ref T3 a3, T4 a4);
     private delegate TR Delegate_5_9_R<T0, T1, T2, T3, T4, TR>(ref T0 a0, T1 a1, T2 a2, ref T3 a3, T4 a4);
     private delegate void Delegate_5_9_V<T0, T1, T2, T3, T4>(ref T0 a0, T1 a1, T2 a2, ref T3 a3, T4 a4);
-    /// <summary>
-    /// From here on the delegates take six arguments, and the mask can use bits 0 to 5. Mask 0
-    /// again means every argument is by value. TR stays the final type parameter, after T5.
-    /// </summary>
-    private delegate TR Delegate_6_0_R<T0, T1, T2, T3, T4, T5, TR>(T0 a0, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5);
-    private delegate void Delegate_6_0_V<T0, T1, T2, T3, T4, T5>(T0 a0, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5);
-    /// <summary>
-    /// Mask 10 means the same thing here as for five arguments: a1 and a3 are by ref. A given mask
-    /// value marks the same positions whatever the argument count, and the extra bit only adds a5.
-    /// </summary>
-    private delegate TR Delegate_6_10_R<T0, T1, T2, T3, T4, T5, TR>(T0 a0, ref T1 a1, T2 a2, ref T3 a3, T4 a4, T5 a5);
-    private delegate void Delegate_6_10_V<T0, T1, T2, T3, T4, T5>(T0 a0, ref T1 a1, T2 a2, ref T3 a3, T4 a4, T5 a5);
     private delegate TR Delegate_6_11_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, ref T1 a1, T2 a2, ref T3 a3, T4 a4, T5 a5);
     private delegate void Delegate_6_11_V<T0, T1, T2, T3, T4, T5>(ref T0 a0, ref T1 a1, T2 a2, ref T3 a3, T4 a4, T5 a5);
     private delegate TR Delegate_6_12_R<T0, T1, T2, T3, T4, T5, TR>(T0 a0, T1 a1, ref T2 a2, ref T3 a3, T4 a4, T5 a5);
@@ -142,11 +114,6 @@ public static partial class UHInvoke
     private delegate void Delegate_6_18_V<T0, T1, T2, T3, T4, T5>(T0 a0, ref T1 a1, T2 a2, T3 a3, ref T4 a4, T5 a5);
     private delegate TR Delegate_6_19_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, ref T1 a1, T2 a2, T3 a3, ref T4 a4, T5 a5);
     private delegate void Delegate_6_19_V<T0, T1, T2, T3, T4, T5>(ref T0 a0, ref T1 a1, T2 a2, T3 a3, ref T4 a4, T5 a5);
-    /// <summary>
-    /// Mask 1 sets only bit 0, so a0 is by ref and the rest are by value.
-    /// </summary>
-    private delegate TR Delegate_6_1_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5);
-    private delegate void Delegate_6_1_V<T0, T1, T2, T3, T4, T5>(ref T0 a0, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5);
     private delegate TR Delegate_6_20_R<T0, T1, T2, T3, T4, T5, TR>(T0 a0, T1 a1, ref T2 a2, T3 a3, ref T4 a4, T5 a5);
     private delegate void Delegate_6_20_V<T0, T1, T2, T3, T4, T5>(T0 a0, T1 a1, ref T2 a2, T3 a3, ref T4 a4, T5 a5);
     private delegate TR Delegate_6_21_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, T1 a1, ref T2 a2, T3 a3, ref T4 a4, T5 a5);
@@ -167,8 +134,6 @@ public static partial class UHInvoke
     private delegate void Delegate_6_28_V<T0, T1, T2, T3, T4, T5>(T0 a0, T1 a1, ref T2 a2, ref T3 a3, ref T4 a4, T5 a5);
     private delegate TR Delegate_6_29_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, T1 a1, ref T2 a2, ref T3 a3, ref T4 a4, T5 a5);
     private delegate void Delegate_6_29_V<T0, T1, T2, T3, T4, T5>(ref T0 a0, T1 a1, ref T2 a2, ref T3 a3, ref T4 a4, T5 a5);
-    private delegate TR Delegate_6_2_R<T0, T1, T2, T3, T4, T5, TR>(T0 a0, ref T1 a1, T2 a2, T3 a3, T4 a4, T5 a5);
-    private delegate void Delegate_6_2_V<T0, T1, T2, T3, T4, T5>(T0 a0, ref T1 a1, T2 a2, T3 a3, T4 a4, T5 a5);
     private delegate TR Delegate_6_30_R<T0, T1, T2, T3, T4, T5, TR>(T0 a0, ref T1 a1, ref T2 a2, ref T3 a3, ref T4 a4, T5 a5);
     private delegate void Delegate_6_30_V<T0, T1, T2, T3, T4, T5>(T0 a0, ref T1 a1, ref T2 a2, ref T3 a3, ref T4 a4, T5 a5);
     private delegate TR Delegate_6_31_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, ref T1 a1, ref T2 a2, ref T3 a3, ref T4 a4, T5 a5);
@@ -193,8 +158,6 @@ public static partial class UHInvoke
     private delegate void Delegate_6_38_V<T0, T1, T2, T3, T4, T5>(T0 a0, ref T1 a1, ref T2 a2, T3 a3, T4 a4, ref T5 a5);
     private delegate TR Delegate_6_39_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, ref T1 a1, ref T2 a2, T3 a3, T4 a4, ref T5 a5);
     private delegate void Delegate_6_39_V<T0, T1, T2, T3, T4, T5>(ref T0 a0, ref T1 a1, ref T2 a2, T3 a3, T4 a4, ref T5 a5);
-    private delegate TR Delegate_6_3_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, ref T1 a1, T2 a2, T3 a3, T4 a4, T5 a5);
-    private delegate void Delegate_6_3_V<T0, T1, T2, T3, T4, T5>(ref T0 a0, ref T1 a1, T2 a2, T3 a3, T4 a4, T5 a5);
     /// <summary>
     /// Mask 40 is 32 + 8, so a3 and a5 are by ref.
     /// </summary>
@@ -224,8 +187,6 @@ public static partial class UHInvoke
     private delegate void Delegate_6_48_V<T0, T1, T2, T3, T4, T5>(T0 a0, T1 a1, T2 a2, T3 a3, ref T4 a4, ref T5 a5);
     private delegate TR Delegate_6_49_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, T1 a1, T2 a2, T3 a3, ref T4 a4, ref T5 a5);
     private delegate void Delegate_6_49_V<T0, T1, T2, T3, T4, T5>(ref T0 a0, T1 a1, T2 a2, T3 a3, ref T4 a4, ref T5 a5);
-    private delegate TR Delegate_6_4_R<T0, T1, T2, T3, T4, T5, TR>(T0 a0, T1 a1, ref T2 a2, T3 a3, T4 a4, T5 a5);
-    private delegate void Delegate_6_4_V<T0, T1, T2, T3, T4, T5>(T0 a0, T1 a1, ref T2 a2, T3 a3, T4 a4, T5 a5);
     private delegate TR Delegate_6_50_R<T0, T1, T2, T3, T4, T5, TR>(T0 a0, ref T1 a1, T2 a2, T3 a3, ref T4 a4, ref T5 a5);
     private delegate void Delegate_6_50_V<T0, T1, T2, T3, T4, T5>(T0 a0, ref T1 a1, T2 a2, T3 a3, ref T4 a4, ref T5 a5);
     private delegate TR Delegate_6_51_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, ref T1 a1, T2 a2, T3 a3, ref T4 a4, ref T5 a5);

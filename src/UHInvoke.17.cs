@@ -13,12 +13,6 @@ public static partial class UHInvoke
     private delegate void Delegate_6_58_V<T0, T1, T2, T3, T4, T5>(T0 a0, ref T1 a1, T2 a2, ref T3 a3, ref T4 a4, ref T5 a5);
     private delegate TR Delegate_6_59_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, ref T1 a1, T2 a2, ref T3 a3, ref T4 a4, ref T5 a5);
     private delegate void Delegate_6_59_V<T0, T1, T2, T3, T4, T5>(ref T0 a0, ref T1 a1, T2 a2, ref T3 a3, ref T4 a4, ref T5 a5);
-    /// <summary>
-    /// Mask 5 is binary 000101, so only a0 and a2 are ref. The declarations are sorted by name as
-    /// text, not by value. That is why 5 comes after 59 and before 60.
-    /// </summary>
-    private delegate TR Delegate_6_5_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, T1 a1, ref T2 a2, T3 a3, T4 a4, T5 a5);
-    private delegate void Delegate_6_5_V<T0, T1, T2, T3, T4, T5>(ref T0 a0, T1 a1, ref T2 a2, T3 a3, T4 a4, T5 a5);
     private delegate TR Delegate_6_60_R<T0, T1, T2, T3, T4, T5, TR>(T0 a0, T1 a1, ref T2 a2, ref T3 a3, ref T4 a4, ref T5 a5);
     private delegate void Delegate_6_60_V<T0, T1, T2, T3, T4, T5>(T0 a0, T1 a1, ref T2 a2, ref T3 a3, ref T4 a4, ref T5 a5);
     private delegate TR Delegate_6_61_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, T1 a1, ref T2 a2, ref T3 a3, ref T4 a4, ref T5 a5);
@@ -31,20 +25,6 @@ public static partial class UHInvoke
     /// </summary>
     private delegate TR Delegate_6_63_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, ref T1 a1, ref T2 a2, ref T3 a3, ref T4 a4, ref T5 a5);
     private delegate void Delegate_6_63_V<T0, T1, T2, T3, T4, T5>(ref T0 a0, ref T1 a1, ref T2 a2, ref T3 a3, ref T4 a4, ref T5 a5);
-    /// <summary>
-    /// Mask 6 is binary 000110, so a1 and a2 are ref.
-    /// </summary>
-    private delegate TR Delegate_6_6_R<T0, T1, T2, T3, T4, T5, TR>(T0 a0, ref T1 a1, ref T2 a2, T3 a3, T4 a4, T5 a5);
-    private delegate void Delegate_6_6_V<T0, T1, T2, T3, T4, T5>(T0 a0, ref T1 a1, ref T2 a2, T3 a3, T4 a4, T5 a5);
-    private delegate TR Delegate_6_7_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, ref T1 a1, ref T2 a2, T3 a3, T4 a4, T5 a5);
-    private delegate void Delegate_6_7_V<T0, T1, T2, T3, T4, T5>(ref T0 a0, ref T1 a1, ref T2 a2, T3 a3, T4 a4, T5 a5);
-    /// <summary>
-    /// Mask 8 is binary 001000, so only a3 is ref.
-    /// </summary>
-    private delegate TR Delegate_6_8_R<T0, T1, T2, T3, T4, T5, TR>(T0 a0, T1 a1, T2 a2, ref T3 a3, T4 a4, T5 a5);
-    private delegate void Delegate_6_8_V<T0, T1, T2, T3, T4, T5>(T0 a0, T1 a1, T2 a2, ref T3 a3, T4 a4, T5 a5);
-    private delegate TR Delegate_6_9_R<T0, T1, T2, T3, T4, T5, TR>(ref T0 a0, T1 a1, T2 a2, ref T3 a3, T4 a4, T5 a5);
-    private delegate void Delegate_6_9_V<T0, T1, T2, T3, T4, T5>(ref T0 a0, T1 a1, T2 a2, ref T3 a3, T4 a4, T5 a5);
     /// <summary>
     /// Seven-argument shapes start here, and masks run 0 through 127. Mask 0 has no ref arguments.
     /// A caller could use Func or Action for it, but keeping it here lets the lookup by count and

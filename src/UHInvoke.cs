@@ -137,6 +137,50 @@ public static partial class UHInvoke {
   return InvokeCore(target,self,arguments,tag,storageSelf,storageArgs);
  }
  /// <summary>
+ /// Lays the receiver (slot 0 when the method is not static) and each parameter into a Frame, calls
+ /// the bound invoker, and hands new handles back to the by-ref slots of reference type. Returns the
+ /// result in a one-element array, or null with GetLastError set when binding or the call fails.
+ /// </summary>
+ private static object[] InvokeCore(MethodBase target, IntPtr self, IntPtr arguments, int tag, IntPtr storageSelf, IntPtr storageArgs){
+  s_error="";
+  try{
+   ParameterInfo[] parameters=target.GetParameters();
+   int first=target.IsStatic?0:1, count=parameters.Length+first, mask=0;
+   Type[] types=new Type[count];
+   Frame frame=new Frame{Values=new object[count],Addresses=new nint[count],Storages=new UHStorage.Location[count]};
+   if(first==1){
+    // A struct receiver is taken by reference, so the call changes the caller's value in place.
+    types[0]=target.DeclaringType;
+    frame.Storages[0]=UHStorage.FromWire(storageSelf,tag);
+    if(types[0].IsValueType){mask|=1;frame.Addresses[0]=self;}
+    else if(frame.Storages[0]==null) frame.Values[0]=Target(self,tag);
+   }
+   for(int index=0;index<parameters.Length;++index){
+    int slot=index+first; Type type=parameters[index].ParameterType;
+    if(type.IsByRef){type=type.GetElementType();mask|=1<<slot;}
+    types[slot]=type;
+    if(storageArgs!=IntPtr.Zero) frame.Storages[slot]=UHStorage.FromWire(Marshal.ReadIntPtr(storageArgs,index*IntPtr.Size),tag);
+    if(frame.Storages[slot]!=null) continue;
+    IntPtr word=Marshal.ReadIntPtr(arguments,index*IntPtr.Size);
+    if(parameters[index].ParameterType.IsByRef){
+     // The word is the caller's slot; for a reference type that slot holds a tagged handle.
+     frame.Addresses[slot]=word;
+     if(!type.IsValueType) frame.Values[slot]=Target(Marshal.ReadIntPtr(word),tag);
+    }
+    else frame.Values[slot]=type.IsValueType?Read(type,word):Target(word,tag);
+   }
+   object result=Bind(target,types,mask)(frame);
+   for(int slot=first;slot<count;++slot){
+    ICell cell;
+    if(frame.Storages[slot]==null&&(mask&(1<<slot))!=0&&frame.Cells.TryGetValue(frame.Addresses[slot],out cell)) Marshal.WriteIntPtr(frame.Addresses[slot],Own(cell.Read(),tag));
+   }
+   return new object[]{result};
+  }catch(Exception exception){
+   s_error=exception.ToString();
+   return null;
+  }
+ }
+ /// <summary>
  /// Each template turns the method into a matching typed delegate once. The returned Invoker then
  /// only reads arguments from the frame. Value arguments are copied out of the frame. Ref arguments
  /// alias the frame slot, so writes by the callee reach that slot. Void targets return null.

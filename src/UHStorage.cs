@@ -142,6 +142,83 @@ public static partial class UHStorage {
         };
     }
 
+    /// <summary>
+    /// Turns a Wire laid out by the host into a Location; a zero pointer gives null.
+    /// </summary>
+    internal static Location FromWire(nint p, int tag) {
+        if (p == IntPtr.Zero) return null;
+        Wire wire = At<Wire>(p);
+        FieldInfo[] fields = new FieldInfo[(int)wire.Count];
+        for (int i = 0; i < fields.Length; i++) fields[i] = (FieldInfo)Target(At<nint>(wire.Fields + i * IntPtr.Size), tag);
+        return new Location {
+            Address = wire.Address,
+            Host = Target(wire.Host, tag),
+            Type = (Type)Target(wire.Type, tag),
+            Fields = fields,
+            ArrayIndex = wire.ArrayIndex,
+        };
+    }
+
+    /// <summary>
+    /// The value in place: writes through the returned reference land in the storage itself.
+    /// </summary>
+    public static ref T Reference<T>(Location location) {
+        if (location.Parent != null) return ref Unsafe.As<byte, T>(ref Unsafe.AddByteOffset(ref Ops(location.Parent.Type).Bytes(location.Parent), location.Offset));
+        if (location.Fields.Length == 0) {
+            if (location.Address != IntPtr.Zero) return ref At<T>(location.Address);
+            if (location.ArrayIndex >= 0) return ref ((T[])location.Host)[location.ArrayIndex];
+            return ref BoxAccess<T>.Get(location.Host);
+        }
+
+        RequireEmit();
+        return ref Accessor<T>(location)(location);
+    }
+
+    /// <summary>
+    /// One accessor per base kind and field path, emitted on first use: it takes the base (the
+    /// address, the array element, or the Host object or box) and follows each field by address.
+    /// </summary>
+    private static Access<T> Accessor<T>(Location location) {
+        int kind = location.Address != IntPtr.Zero ? 0 : location.ArrayIndex >= 0 ? 1 : 2;
+        string key = kind.ToString();
+        foreach (FieldInfo field in location.Fields) key += "|" + field.DeclaringType.TypeHandle.Value + ":" + field.FieldHandle.Value;
+        lock (Cache<T>.Items) {
+            if (Cache<T>.Items.TryGetValue(key, out Access<T> access)) return access;
+            Type type = location.Fields[0].DeclaringType;
+            DynamicMethod method = new DynamicMethod("uh_storage_path", typeof(T).MakeByRefType(), new[] { typeof(Location) }, typeof(UHStorage).Module, true);
+            ILGenerator il = method.GetILGenerator();
+            il.Emit(OpCodes.Ldarg_0);
+            if (kind == 0) {
+                il.Emit(OpCodes.Ldfld, typeof(Location).GetField(nameof(Location.Address)));
+            } else if (kind == 1) {
+                il.Emit(OpCodes.Ldfld, typeof(Location).GetField(nameof(Location.Host)));
+                il.Emit(OpCodes.Castclass, type.MakeArrayType());
+                il.Emit(OpCodes.Ldarg_0);
+                il.Emit(OpCodes.Ldfld, typeof(Location).GetField(nameof(Location.ArrayIndex)));
+                il.Emit(OpCodes.Conv_I);
+                il.Emit(OpCodes.Readonly);
+                il.Emit(OpCodes.Ldelema, type);
+            } else {
+                il.Emit(OpCodes.Ldfld, typeof(Location).GetField(nameof(Location.Host)));
+                il.Emit(type.IsValueType ? OpCodes.Unbox : OpCodes.Castclass, type);
+            }
+
+            // An address or array element of a class holds a reference, which is loaded before
+            // its field is addressed; so is each class-typed field on the way down.
+            bool holdsReference = kind != 2 && !type.IsValueType;
+            foreach (FieldInfo field in location.Fields) {
+                if (holdsReference) il.Emit(OpCodes.Ldind_Ref);
+                il.Emit(OpCodes.Ldflda, field);
+                holdsReference = !field.FieldType.IsValueType;
+            }
+
+            il.Emit(OpCodes.Ret);
+            access = (Access<T>)method.CreateDelegate(typeof(Access<T>));
+            Cache<T>.Items.Add(key, access);
+            return access;
+        }
+    }
+
     public static object Operate(int operation, nint first, nint second, object field, object value, int tag, nint fieldOffset) {
         // Operations 0 and 1 act on a field of a, operations 2–5 act on a as it stands; 4 is false
         // whenever the two types differ.

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Does the native host's part: lays arguments and storage wires out in unmanaged memory, passes
+/// tagged handles, and calls the library's public entry points, printing what comes back.
+/// </summary>
+public static class Program {
+    private const int Tag = 1;
+    private static readonly List<nint> blocks = new List<nint>();
+
+    private static nint Handle(object value) {
+        return value == null ? 0 : GCHandle.ToIntPtr(GCHandle.Alloc(value)) | Tag;
+    }
+
+    private static nint Words(params long[] words) {
+        nint block = Marshal.AllocHGlobal(Math.Max(1, words.Length) * 8);
+        blocks.Add(block);
+        for (int i = 0; i < words.Length; i++) Marshal.WriteInt64(block, i * 8, words[i]);
+        return block;
+    }
+
+    /// <summary>
+    /// A storage wire: Address, Host, Type, Fields, Count, ArrayIndex.
+    /// </summary>
+    private static nint Wire(nint address, Type type) {
+        return Words(address, 0, Handle(type), 0, 0, -1);
+    }
+
+    public static void Main() {
+        // Job 2: a Vector2-like struct of two floats in unmanaged memory.
+        nint value = Words(0);
+        Marshal.WriteInt32(value, 0, BitConverter.SingleToInt32Bits(1.5f));
+        Marshal.WriteInt32(value, 4, BitConverter.SingleToInt32Bits(2.5f));
+        nint wire = Wire(value, typeof(ValueTuple<float, float>));
+        FieldInfo item2 = typeof(ValueTuple<float, float>).GetField("Item2");
+        Console.WriteLine("storage read: " + UHStorage.Operate(3, wire, 0, null, null, Tag, 0));
+        UHStorage.Operate(5, wire, 0, null, (3f, 4f), Tag, 0);
+        Console.WriteLine("storage after set: " + UHStorage.Operate(3, wire, 0, null, null, Tag, 0));
+        Console.WriteLine("storage field Item2: " + UHStorage.Operate(0, wire, 0, item2, null, Tag, 4));
+        UHStorage.Operate(1, wire, 0, item2, 9f, Tag, 4);
+        Console.WriteLine("storage after field write: " + UHStorage.Operate(3, wire, 0, null, null, Tag, 0));
+
+        // Job 3: the raw metadata block of the library's module.
+        object[] metadata = UHMetadata.GetRawMetadata(typeof(UHStorage).Module);
+        Console.WriteLine("metadata: address 0x" + ((IntPtr)metadata[0]).ToString("x") + ", length " + metadata[1]);
+
+        foreach (nint block in blocks) Marshal.FreeHGlobal(block);
+    }
+}
