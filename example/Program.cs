@@ -47,6 +47,15 @@ public static class Program {
         object[] metadata = UHMetadata.GetRawMetadata(typeof(UHStorage).Module);
         Console.WriteLine("metadata: address 0x" + ((IntPtr)metadata[0]).ToString("x") + ", length " + metadata[1]);
 
+        // Job 1: framework methods called from argument words, as the host lays them out.
+        nint five = Words(5), nine = Words(9), parsed = Words(0);
+        Console.WriteLine("Math.Max(5, 9): " + UHInvoke.InvokeStorage(typeof(Math).GetMethod("Max", new[] { typeof(int), typeof(int) }), 0, Words(five, nine), 0, 0, Tag)[0] + " via " + UHInvoke.GetLastRoute());
+        object[] result = UHInvoke.InvokeStorage(typeof(int).GetMethod("TryParse", new[] { typeof(string), typeof(int).MakeByRefType() }), 0, Words(Handle("1234"), parsed), 0, 0, Tag);
+        Console.WriteLine("int.TryParse(\"1234\", out value): " + result[0] + ", value " + Marshal.ReadInt32(parsed) + " via " + UHInvoke.GetLastRoute());
+        Console.WriteLine("\"hello world\".Substring(6): " + UHInvoke.InvokeStorage(typeof(string).GetMethod("Substring", new[] { typeof(int) }), Handle("hello world"), Words(Words(6)), 0, 0, Tag)[0] + " via " + UHInvoke.GetLastRoute());
+        result = UHInvoke.InvokeStorage(typeof(int).GetMethod("Parse", new[] { typeof(string) }), 0, Words(Handle("not a number")), 0, 0, Tag);
+        Console.WriteLine("int.Parse(\"not a number\"): " + (result == null ? "failed, " + UHInvoke.GetLastError().Split('\n')[0] : result[0]));
+
         foreach (nint block in blocks) Marshal.FreeHGlobal(block);
     }
 }
