@@ -56,6 +56,21 @@ public static class Program {
         result = UHInvoke.InvokeStorage(typeof(int).GetMethod("Parse", new[] { typeof(string) }), 0, Words(Handle("not a number")), 0, 0, Tag);
         Console.WriteLine("int.Parse(\"not a number\"): " + (result == null ? "failed, " + UHInvoke.GetLastError().Split('\n')[0] : result[0]));
 
+        // Jobs 4 to 6, on a few objects of the engine stand-in.
+        UnityEngine.TextMesh mesh = new UnityEngine.TextMesh();
+        UnityEngine.Font font = new UnityEngine.Font();
+        UnityEngine.GameObject hidden = new UnityEngine.GameObject();
+        hidden.SetActive(false);
+        Console.WriteLine("font written: " + (UHCoreClrFont.Property(mesh, "UnityEngine.TextMesh", "get_font", "set_font", false, true, true, font) == font));
+        Console.WriteLine("font read: " + (UHCoreClrFont.Property(mesh, "UnityEngine.TextMesh", "get_font", "set_font", false, true, false, null) == font));
+        UHCoreClrFont.Property(mesh, "UnityEngine.TextMesh", "get_fontSize", "set_fontSize", false, false, true, 32);
+        Console.WriteLine("font size read: " + UHCoreClrFont.Property(mesh, "UnityEngine.TextMesh", "get_fontSize", "set_fontSize", false, false, false, null));
+        Console.WriteLine("objects: " + string.Join(", ", (object[])UHCoreClrFont.FindObjects(typeof(UnityEngine.Object), false)));
+        Console.WriteLine("objects with inactive: " + string.Join(", ", (object[])UHCoreClrFont.FindObjects(typeof(UnityEngine.Object), true)));
+        UnityEngine.Texture2D texture = new UnityEngine.Texture2D(4, 1);
+        UHCoreClrFont.UploadAlpha(texture, Words(0x402010ff), 4);
+        foreach (UnityEngine.Color32 pixel in texture.GetPixels32()) Console.WriteLine($"pixel: {pixel.r} {pixel.g} {pixel.b} {pixel.a}");
+
         foreach (nint block in blocks) Marshal.FreeHGlobal(block);
     }
 }
