@@ -8,12 +8,9 @@ using Xunit;
 
 namespace UH.Tests {
     /// <summary>
-    /// Emits one method per arity and by-ref mask that the templates serve and calls each through
-    /// InvokeStorage, so a template that reads a slot at the wrong index or type fails to bind.
+    /// What each emitted method calls: Record lists its arguments, Mark writes a by-ref one.
     /// </summary>
-    public class TemplateShapeTests {
-        private static readonly Type[] Types = { typeof(int), typeof(long), typeof(short), typeof(string), typeof(double), typeof(byte) };
-
+    public static class ShapeBody {
         public static string Record(object[] values) {
             return string.Join(",", values);
         }
@@ -21,6 +18,14 @@ namespace UH.Tests {
         public static void Mark<T>(ref T slot, int position) {
             slot = (T)(typeof(T) == typeof(string) ? "m" + position : Convert.ChangeType(position + 101, typeof(T)));
         }
+    }
+
+    /// <summary>
+    /// Emits one method per arity and by-ref mask that the templates serve and calls each through
+    /// InvokeStorage, so a template that reads a slot at the wrong index or type fails to bind.
+    /// </summary>
+    public class TemplateShapeTests {
+        private static readonly Type[] Types = { typeof(int), typeof(long), typeof(short), typeof(string), typeof(double), typeof(byte) };
 
         private static object Input(int position) {
             return Types[position] == typeof(string) ? "a" + position : Convert.ChangeType(position + 1, Types[position]);
@@ -39,13 +44,13 @@ namespace UH.Tests {
                 if (type.IsValueType) il.Emit(OpCodes.Box, type);
                 il.Emit(OpCodes.Stelem_Ref);
             }
-            il.Emit(OpCodes.Call, typeof(TemplateShapeTests).GetMethod(nameof(Record)));
+            il.Emit(OpCodes.Call, typeof(ShapeBody).GetMethod(nameof(ShapeBody.Record)));
             if (!result) il.Emit(OpCodes.Pop);
             for (int i = 0; i < parameters.Length; i++) {
                 if (!parameters[i].IsByRef) continue;
                 il.Emit(OpCodes.Ldarg, i + first);
                 il.Emit(OpCodes.Ldc_I4, i);
-                il.Emit(OpCodes.Call, typeof(TemplateShapeTests).GetMethod(nameof(Mark)).MakeGenericMethod(Types[i]));
+                il.Emit(OpCodes.Call, typeof(ShapeBody).GetMethod(nameof(ShapeBody.Mark)).MakeGenericMethod(Types[i]));
             }
             if (receiverValue != null) {
                 il.Emit(OpCodes.Ldarg_0);
