@@ -156,13 +156,13 @@ public static partial class UHInvoke {
     else if(frame.Storages[0]==null) frame.Values[0]=Target(self,tag);
    }
    for(int index=0;index<parameters.Length;++index){
-    int slot=index+first; Type type=parameters[index].ParameterType;
-    if(type.IsByRef){type=type.GetElementType();mask|=1<<slot;}
+    int slot=index+first; Type type=parameters[index].ParameterType; bool byRef=type.IsByRef;
+    if(byRef){type=type.GetElementType();mask|=1<<slot;}
     types[slot]=type;
     if(storageArgs!=IntPtr.Zero) frame.Storages[slot]=UHStorage.FromWire(Marshal.ReadIntPtr(storageArgs,index*IntPtr.Size),tag);
     if(frame.Storages[slot]!=null) continue;
     IntPtr word=Marshal.ReadIntPtr(arguments,index*IntPtr.Size);
-    if(parameters[index].ParameterType.IsByRef){
+    if(byRef){
      // The word is the caller's slot; for a reference type that slot holds a tagged handle.
      frame.Addresses[slot]=word;
      if(!type.IsValueType) frame.Values[slot]=Target(Marshal.ReadIntPtr(word),tag);
