@@ -120,9 +120,12 @@ public static partial class UHInvoke {
    generator.Emit(OpCodes.Call,loader);
   }
   ConstructorInfo constructor=method as ConstructorInfo;
-  Type result=constructor==null?((MethodInfo)method).ReturnType:typeof(void);
-  if(constructor!=null) generator.Emit(OpCodes.Call,constructor);
-  else generator.Emit(OpCodes.Call,(MethodInfo)method);
+  // A constructor is called through newobj, which creates the instance and yields it as the result.
+  Type result=constructor==null?((MethodInfo)method).ReturnType:constructor.DeclaringType;
+  if(constructor!=null) generator.Emit(OpCodes.Newobj,constructor);
+  // A virtual method on a class or interface is called through callvirt, so an override on the
+  // receiver's runtime type runs.
+  else generator.Emit(method.IsVirtual&&!method.DeclaringType.IsValueType?OpCodes.Callvirt:OpCodes.Call,(MethodInfo)method);
   // A void call yields null so that every invoker returns an object.
   if(result==typeof(void)) generator.Emit(OpCodes.Ldnull);
   else if(result.IsValueType) generator.Emit(OpCodes.Box,result);
@@ -137,15 +140,16 @@ public static partial class UHInvoke {
   return InvokeCore(target,self,arguments,tag,storageSelf,storageArgs);
  }
  /// <summary>
- /// Lays the receiver (slot 0 when the method is not static) and each parameter into a Frame, calls
- /// the bound invoker, and hands new handles back to the by-ref slots of reference type. Returns the
- /// result in a one-element array, or null with GetLastError set when binding or the call fails.
+ /// Lays the receiver (slot 0 when the method is neither static nor a constructor) and each
+ /// parameter into a Frame, calls the bound invoker, and hands new handles back to the by-ref slots
+ /// of reference type. Returns the result in a one-element array, or null with GetLastError set when
+ /// binding or the call fails.
  /// </summary>
  private static object[] InvokeCore(MethodBase target, IntPtr self, IntPtr arguments, int tag, IntPtr storageSelf, IntPtr storageArgs){
   s_error="";
   try{
    ParameterInfo[] parameters=target.GetParameters();
-   int first=target.IsStatic?0:1, count=parameters.Length+first, mask=0;
+   int first=target.IsStatic||target.IsConstructor?0:1, count=parameters.Length+first, mask=0;
    Type[] types=new Type[count];
    Frame frame=new Frame{Values=new object[count],Addresses=new nint[count],Storages=new UHStorage.Location[count]};
    if(first==1){

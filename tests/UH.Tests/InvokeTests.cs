@@ -22,6 +22,10 @@ namespace UH.Tests {
         public virtual string Describe() { return "counter " + Count; }
     }
 
+    public class LoudCounter : Counter {
+        public override string Describe() { return "COUNTER " + Count; }
+    }
+
     [StructLayout(LayoutKind.Sequential)]
     public struct Meter {
         public int Value;
@@ -72,11 +76,11 @@ namespace UH.Tests {
             using Native host = new Native();
             Assert.Equal("counter 2", Call(host, typeof(Counter).GetMethod("Describe"), host.Handle(new Counter { Count = 2 }))[0]);
             Assert.Equal("dynamic call", UHInvoke.GetLastRoute());
+            Assert.Equal("COUNTER 3", Call(host, typeof(Counter).GetMethod("Describe"), host.Handle(new LoudCounter { Count = 3 }))[0]);
 
-            nint meter = host.Put(new Meter());
-            Assert.Null(Call(host, typeof(Meter).GetConstructor(new[] { typeof(int) }), meter, host.Put(21))[0]);
+            Assert.Equal(42, ((Meter)Call(host, typeof(Meter).GetConstructor(new[] { typeof(int) }), 0, host.Put(21))[0]).Value);
             Assert.Equal("dynamic call", UHInvoke.GetLastRoute());
-            Assert.Equal(42, Marshal.ReadInt32(meter));
+            Assert.Equal(5, ((Counter)Call(host, typeof(Counter).GetConstructor(Type.EmptyTypes), 0)[0]).Add(5));
 
             object[] result = Call(host, typeof(Calls).GetMethod("Seven"), 0, host.Put((byte)1), host.Put((short)2), host.Put(3), host.Put(4L), host.Put(5f), host.Put(6d), host.Handle("7"));
             Assert.Equal("1234567", result[0]);
