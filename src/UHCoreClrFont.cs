@@ -337,7 +337,7 @@ public static class UHCoreClrFont {
         }
         var call=new BindingCall(self,owner,pointerSelf);
         nint read=Entry(owner,getter+"_Injected");
-        if(!write) return objectValue?call.ReadFont(read):(object)call.ReadInt(read);
+        if(!write) return objectValue?call.ReadFont(read):call.ReadInt(read);
         nint write_=Entry(owner,setter+"_Injected");
         if(objectValue) {
             // Only a live Font or null may be written. Subclasses are refused because the exact

@@ -29,10 +29,10 @@ public static partial class UHInvoke {
                 ref T4 arg4 = ref frame.Reference<T4>(4);
                 T5 arg5 = frame.Value<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                // All seven slots are read before target runs, in index order. Casting to object
-                // boxes a value-type TR; a null reference result comes back as null, the same as a
-                // void call.
-                return (object)target(ref arg0, ref arg1, arg2, ref arg3, ref arg4, arg5, arg6);
+                // All seven slots are read before target runs, in index order. Returning the result
+                // as object boxes a value-type TR; a null reference result comes back as null, the
+                // same as a void call.
+                return target(ref arg0, ref arg1, arg2, ref arg3, ref arg4, arg5, arg6);
             }
         );
     }
@@ -80,7 +80,7 @@ public static partial class UHInvoke {
                 ref T4 arg4 = ref frame.Reference<T4>(4);
                 T5 arg5 = frame.Value<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(arg0, arg1, ref arg2, ref arg3, ref arg4, arg5, arg6);
+                return target(arg0, arg1, ref arg2, ref arg3, ref arg4, arg5, arg6);
             }
         );
     }
@@ -127,7 +127,7 @@ public static partial class UHInvoke {
                 ref T4 arg4 = ref frame.Reference<T4>(4);
                 T5 arg5 = frame.Value<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(ref arg0, arg1, ref arg2, ref arg3, ref arg4, arg5, arg6);
+                return target(ref arg0, arg1, ref arg2, ref arg3, ref arg4, arg5, arg6);
             }
         );
     }
@@ -172,7 +172,7 @@ public static partial class UHInvoke {
                 ref T4 arg4 = ref frame.Reference<T4>(4);
                 T5 arg5 = frame.Value<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(arg0, ref arg1, ref arg2, ref arg3, ref arg4, arg5, arg6);
+                return target(arg0, ref arg1, ref arg2, ref arg3, ref arg4, arg5, arg6);
             }
         );
     }
@@ -218,7 +218,7 @@ public static partial class UHInvoke {
                 ref T4 arg4 = ref frame.Reference<T4>(4);
                 T5 arg5 = frame.Value<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(ref arg0, ref arg1, ref arg2, ref arg3, ref arg4, arg5, arg6);
+                return target(ref arg0, ref arg1, ref arg2, ref arg3, ref arg4, arg5, arg6);
             }
         );
     }
@@ -266,7 +266,7 @@ public static partial class UHInvoke {
                 T4 arg4 = frame.Value<T4>(4);
                 ref T5 arg5 = ref frame.Reference<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(arg0, arg1, arg2, arg3, arg4, ref arg5, arg6);
+                return target(arg0, arg1, arg2, arg3, arg4, ref arg5, arg6);
             }
         );
     }
@@ -311,7 +311,7 @@ public static partial class UHInvoke {
                 T4 arg4 = frame.Value<T4>(4);
                 ref T5 arg5 = ref frame.Reference<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(ref arg0, arg1, arg2, arg3, arg4, ref arg5, arg6);
+                return target(ref arg0, arg1, arg2, arg3, arg4, ref arg5, arg6);
             }
         );
     }
@@ -356,7 +356,7 @@ public static partial class UHInvoke {
                 T4 arg4 = frame.Value<T4>(4);
                 ref T5 arg5 = ref frame.Reference<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(arg0, ref arg1, arg2, arg3, arg4, ref arg5, arg6);
+                return target(arg0, ref arg1, arg2, arg3, arg4, ref arg5, arg6);
             }
         );
     }
@@ -401,7 +401,7 @@ public static partial class UHInvoke {
                 T4 arg4 = frame.Value<T4>(4);
                 ref T5 arg5 = ref frame.Reference<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(ref arg0, ref arg1, arg2, arg3, arg4, ref arg5, arg6);
+                return target(ref arg0, ref arg1, arg2, arg3, arg4, ref arg5, arg6);
             }
         );
     }
@@ -446,7 +446,7 @@ public static partial class UHInvoke {
                 T4 arg4 = frame.Value<T4>(4);
                 ref T5 arg5 = ref frame.Reference<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(arg0, arg1, ref arg2, arg3, arg4, ref arg5, arg6);
+                return target(arg0, arg1, ref arg2, arg3, arg4, ref arg5, arg6);
             }
         );
     }
@@ -491,7 +491,7 @@ public static partial class UHInvoke {
                 T4 arg4 = frame.Value<T4>(4);
                 ref T5 arg5 = ref frame.Reference<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(ref arg0, arg1, ref arg2, arg3, arg4, ref arg5, arg6);
+                return target(ref arg0, arg1, ref arg2, arg3, arg4, ref arg5, arg6);
             }
         );
     }
@@ -536,7 +536,7 @@ public static partial class UHInvoke {
                 T4 arg4 = frame.Value<T4>(4);
                 ref T5 arg5 = ref frame.Reference<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(arg0, ref arg1, ref arg2, arg3, arg4, ref arg5, arg6);
+                return target(arg0, ref arg1, ref arg2, arg3, arg4, ref arg5, arg6);
             }
         );
     }
@@ -581,7 +581,7 @@ public static partial class UHInvoke {
                 T4 arg4 = frame.Value<T4>(4);
                 ref T5 arg5 = ref frame.Reference<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(ref arg0, ref arg1, ref arg2, arg3, arg4, ref arg5, arg6);
+                return target(ref arg0, ref arg1, ref arg2, arg3, arg4, ref arg5, arg6);
             }
         );
     }
@@ -626,7 +626,7 @@ public static partial class UHInvoke {
                 T4 arg4 = frame.Value<T4>(4);
                 ref T5 arg5 = ref frame.Reference<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(arg0, arg1, arg2, ref arg3, arg4, ref arg5, arg6);
+                return target(arg0, arg1, arg2, ref arg3, arg4, ref arg5, arg6);
             }
         );
     }
@@ -671,7 +671,7 @@ public static partial class UHInvoke {
                 T4 arg4 = frame.Value<T4>(4);
                 ref T5 arg5 = ref frame.Reference<T5>(5);
                 T6 arg6 = frame.Value<T6>(6);
-                return (object)target(ref arg0, arg1, arg2, ref arg3, arg4, ref arg5, arg6);
+                return target(ref arg0, arg1, arg2, ref arg3, arg4, ref arg5, arg6);
             }
         );
     }
