@@ -19,18 +19,18 @@ public static partial class UHInvoke
 		// A ref local aliases the frame's own slot storage. Whatever the callee assigns through
 		// this parameter is already in slot 0 when the invoker returns, with no copy-back step. A
 		// write made before the callee throws also stays in the slot.
-		ref T0 t = ref frame.Reference<T0>(0);
-		ref T1 t2 = ref frame.Reference<T1>(1);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
 		// A by-value slot is copied out before the call, so the callee's changes to its copy never
 		// reach slot 2.
-		T2 arg = frame.Value<T2>(2);
-		ref T3 t3 = ref frame.Reference<T3>(3);
-		ref T4 t4 = ref frame.Reference<T4>(4);
-		T5 arg2 = frame.Value<T5>(5);
+		T2 arg2 = frame.Value<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		ref T4 arg4 = ref frame.Reference<T4>(4);
+		T5 arg5 = frame.Value<T5>(5);
 		// The call goes through a typed delegate rather than MethodInfo.Invoke, so an exception
 		// from the method propagates unwrapped, with no TargetInvocationException around it. The
 		// result leaves only through the return value, never through a frame slot.
-		return target(ref t, ref t2, arg, ref t3, ref t4, arg2);
+		return target(ref arg0, ref arg1, arg2, ref arg3, ref arg4, arg5);
 	};
 	}
 
@@ -42,13 +42,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_28_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_28_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_28_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		T1 arg2 = frame.Value<T1>(1);
-		ref T2 t = ref frame.Reference<T2>(2);
-		ref T3 t2 = ref frame.Reference<T3>(3);
-		ref T4 t3 = ref frame.Reference<T4>(4);
-		T5 arg3 = frame.Value<T5>(5);
-		target(arg, arg2, ref t, ref t2, ref t3, arg3);
+		T0 arg0 = frame.Value<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		ref T4 arg4 = ref frame.Reference<T4>(4);
+		T5 arg5 = frame.Value<T5>(5);
+		target(arg0, arg1, ref arg2, ref arg3, ref arg4, arg5);
 		// Every void binder returns null, so a caller cannot tell a void call from a returning
 		// method whose result was null.
 		return null;
@@ -64,13 +64,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_28_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_28_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_28_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		T1 arg2 = frame.Value<T1>(1);
-		ref T2 t = ref frame.Reference<T2>(2);
-		ref T3 t2 = ref frame.Reference<T3>(3);
-		ref T4 t3 = ref frame.Reference<T4>(4);
-		T5 arg3 = frame.Value<T5>(5);
-		return target(arg, arg2, ref t, ref t2, ref t3, arg3);
+		T0 arg0 = frame.Value<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		ref T4 arg4 = ref frame.Reference<T4>(4);
+		T5 arg5 = frame.Value<T5>(5);
+		return target(arg0, arg1, ref arg2, ref arg3, ref arg4, arg5);
 	};
 	}
 
@@ -82,13 +82,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_29_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_29_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_29_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		T1 arg = frame.Value<T1>(1);
-		ref T2 t2 = ref frame.Reference<T2>(2);
-		ref T3 t3 = ref frame.Reference<T3>(3);
-		ref T4 t4 = ref frame.Reference<T4>(4);
-		T5 arg2 = frame.Value<T5>(5);
-		target(ref t, arg, ref t2, ref t3, ref t4, arg2);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		ref T4 arg4 = ref frame.Reference<T4>(4);
+		T5 arg5 = frame.Value<T5>(5);
+		target(ref arg0, arg1, ref arg2, ref arg3, ref arg4, arg5);
 		return null;
 	};
 	}
@@ -101,13 +101,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_29_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_29_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_29_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		T1 arg = frame.Value<T1>(1);
-		ref T2 t2 = ref frame.Reference<T2>(2);
-		ref T3 t3 = ref frame.Reference<T3>(3);
-		ref T4 t4 = ref frame.Reference<T4>(4);
-		T5 arg2 = frame.Value<T5>(5);
-		return target(ref t, arg, ref t2, ref t3, ref t4, arg2);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		ref T4 arg4 = ref frame.Reference<T4>(4);
+		T5 arg5 = frame.Value<T5>(5);
+		return target(ref arg0, arg1, ref arg2, ref arg3, ref arg4, arg5);
 	};
 	}
 
@@ -119,13 +119,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_30_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_30_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_30_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		ref T1 t = ref frame.Reference<T1>(1);
-		ref T2 t2 = ref frame.Reference<T2>(2);
-		ref T3 t3 = ref frame.Reference<T3>(3);
-		ref T4 t4 = ref frame.Reference<T4>(4);
-		T5 arg2 = frame.Value<T5>(5);
-		target(arg, ref t, ref t2, ref t3, ref t4, arg2);
+		T0 arg0 = frame.Value<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		ref T4 arg4 = ref frame.Reference<T4>(4);
+		T5 arg5 = frame.Value<T5>(5);
+		target(arg0, ref arg1, ref arg2, ref arg3, ref arg4, arg5);
 		return null;
 	};
 	}
@@ -138,13 +138,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_30_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_30_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_30_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		ref T1 t = ref frame.Reference<T1>(1);
-		ref T2 t2 = ref frame.Reference<T2>(2);
-		ref T3 t3 = ref frame.Reference<T3>(3);
-		ref T4 t4 = ref frame.Reference<T4>(4);
-		T5 arg2 = frame.Value<T5>(5);
-		return target(arg, ref t, ref t2, ref t3, ref t4, arg2);
+		T0 arg0 = frame.Value<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		ref T4 arg4 = ref frame.Reference<T4>(4);
+		T5 arg5 = frame.Value<T5>(5);
+		return target(arg0, ref arg1, ref arg2, ref arg3, ref arg4, arg5);
 	};
 	}
 
@@ -156,13 +156,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_31_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_31_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_31_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		ref T1 t2 = ref frame.Reference<T1>(1);
-		ref T2 t3 = ref frame.Reference<T2>(2);
-		ref T3 t4 = ref frame.Reference<T3>(3);
-		ref T4 t5 = ref frame.Reference<T4>(4);
-		T5 arg = frame.Value<T5>(5);
-		target(ref t, ref t2, ref t3, ref t4, ref t5, arg);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		ref T4 arg4 = ref frame.Reference<T4>(4);
+		T5 arg5 = frame.Value<T5>(5);
+		target(ref arg0, ref arg1, ref arg2, ref arg3, ref arg4, arg5);
 		return null;
 	};
 	}
@@ -175,13 +175,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_31_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_31_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_31_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		ref T1 t2 = ref frame.Reference<T1>(1);
-		ref T2 t3 = ref frame.Reference<T2>(2);
-		ref T3 t4 = ref frame.Reference<T3>(3);
-		ref T4 t5 = ref frame.Reference<T4>(4);
-		T5 arg = frame.Value<T5>(5);
-		return target(ref t, ref t2, ref t3, ref t4, ref t5, arg);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		ref T4 arg4 = ref frame.Reference<T4>(4);
+		T5 arg5 = frame.Value<T5>(5);
+		return target(ref arg0, ref arg1, ref arg2, ref arg3, ref arg4, arg5);
 	};
 	}
 
@@ -194,13 +194,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_32_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_32_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_32_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		T1 arg2 = frame.Value<T1>(1);
-		T2 arg3 = frame.Value<T2>(2);
-		T3 arg4 = frame.Value<T3>(3);
-		T4 arg5 = frame.Value<T4>(4);
-		ref T5 t = ref frame.Reference<T5>(5);
-		target(arg, arg2, arg3, arg4, arg5, ref t);
+		T0 arg0 = frame.Value<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
+		T2 arg2 = frame.Value<T2>(2);
+		T3 arg3 = frame.Value<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		target(arg0, arg1, arg2, arg3, arg4, ref arg5);
 		return null;
 	};
 	}
@@ -213,13 +213,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_32_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_32_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_32_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		T1 arg2 = frame.Value<T1>(1);
-		T2 arg3 = frame.Value<T2>(2);
-		T3 arg4 = frame.Value<T3>(3);
-		T4 arg5 = frame.Value<T4>(4);
-		ref T5 t = ref frame.Reference<T5>(5);
-		return target(arg, arg2, arg3, arg4, arg5, ref t);
+		T0 arg0 = frame.Value<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
+		T2 arg2 = frame.Value<T2>(2);
+		T3 arg3 = frame.Value<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		return target(arg0, arg1, arg2, arg3, arg4, ref arg5);
 	};
 	}
 
@@ -231,13 +231,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_33_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_33_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_33_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		T1 arg = frame.Value<T1>(1);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
 		T2 arg2 = frame.Value<T2>(2);
 		T3 arg3 = frame.Value<T3>(3);
 		T4 arg4 = frame.Value<T4>(4);
-		ref T5 t2 = ref frame.Reference<T5>(5);
-		target(ref t, arg, arg2, arg3, arg4, ref t2);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		target(ref arg0, arg1, arg2, arg3, arg4, ref arg5);
 		return null;
 	};
 	}
@@ -250,13 +250,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_33_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_33_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_33_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		T1 arg = frame.Value<T1>(1);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
 		T2 arg2 = frame.Value<T2>(2);
 		T3 arg3 = frame.Value<T3>(3);
 		T4 arg4 = frame.Value<T4>(4);
-		ref T5 t2 = ref frame.Reference<T5>(5);
-		return target(ref t, arg, arg2, arg3, arg4, ref t2);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		return target(ref arg0, arg1, arg2, arg3, arg4, ref arg5);
 	};
 	}
 
@@ -268,13 +268,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_34_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_34_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_34_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		ref T1 t = ref frame.Reference<T1>(1);
+		T0 arg0 = frame.Value<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
 		T2 arg2 = frame.Value<T2>(2);
 		T3 arg3 = frame.Value<T3>(3);
 		T4 arg4 = frame.Value<T4>(4);
-		ref T5 t2 = ref frame.Reference<T5>(5);
-		target(arg, ref t, arg2, arg3, arg4, ref t2);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		target(arg0, ref arg1, arg2, arg3, arg4, ref arg5);
 		return null;
 	};
 	}
@@ -287,13 +287,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_34_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_34_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_34_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		ref T1 t = ref frame.Reference<T1>(1);
+		T0 arg0 = frame.Value<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
 		T2 arg2 = frame.Value<T2>(2);
 		T3 arg3 = frame.Value<T3>(3);
 		T4 arg4 = frame.Value<T4>(4);
-		ref T5 t2 = ref frame.Reference<T5>(5);
-		return target(arg, ref t, arg2, arg3, arg4, ref t2);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		return target(arg0, ref arg1, arg2, arg3, arg4, ref arg5);
 	};
 	}
 
@@ -305,13 +305,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_35_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_35_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_35_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		ref T1 t2 = ref frame.Reference<T1>(1);
-		T2 arg = frame.Value<T2>(2);
-		T3 arg2 = frame.Value<T3>(3);
-		T4 arg3 = frame.Value<T4>(4);
-		ref T5 t3 = ref frame.Reference<T5>(5);
-		target(ref t, ref t2, arg, arg2, arg3, ref t3);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
+		T2 arg2 = frame.Value<T2>(2);
+		T3 arg3 = frame.Value<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		target(ref arg0, ref arg1, arg2, arg3, arg4, ref arg5);
 		return null;
 	};
 	}
@@ -324,13 +324,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_35_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_35_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_35_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		ref T1 t2 = ref frame.Reference<T1>(1);
-		T2 arg = frame.Value<T2>(2);
-		T3 arg2 = frame.Value<T3>(3);
-		T4 arg3 = frame.Value<T4>(4);
-		ref T5 t3 = ref frame.Reference<T5>(5);
-		return target(ref t, ref t2, arg, arg2, arg3, ref t3);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
+		T2 arg2 = frame.Value<T2>(2);
+		T3 arg3 = frame.Value<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		return target(ref arg0, ref arg1, arg2, arg3, arg4, ref arg5);
 	};
 	}
 
@@ -342,13 +342,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_36_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_36_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_36_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		T1 arg2 = frame.Value<T1>(1);
-		ref T2 t = ref frame.Reference<T2>(2);
+		T0 arg0 = frame.Value<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
 		T3 arg3 = frame.Value<T3>(3);
 		T4 arg4 = frame.Value<T4>(4);
-		ref T5 t2 = ref frame.Reference<T5>(5);
-		target(arg, arg2, ref t, arg3, arg4, ref t2);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		target(arg0, arg1, ref arg2, arg3, arg4, ref arg5);
 		return null;
 	};
 	}
@@ -361,13 +361,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_36_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_36_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_36_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		T1 arg2 = frame.Value<T1>(1);
-		ref T2 t = ref frame.Reference<T2>(2);
+		T0 arg0 = frame.Value<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
 		T3 arg3 = frame.Value<T3>(3);
 		T4 arg4 = frame.Value<T4>(4);
-		ref T5 t2 = ref frame.Reference<T5>(5);
-		return target(arg, arg2, ref t, arg3, arg4, ref t2);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		return target(arg0, arg1, ref arg2, arg3, arg4, ref arg5);
 	};
 	}
 
@@ -379,13 +379,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_37_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_37_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_37_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		T1 arg = frame.Value<T1>(1);
-		ref T2 t2 = ref frame.Reference<T2>(2);
-		T3 arg2 = frame.Value<T3>(3);
-		T4 arg3 = frame.Value<T4>(4);
-		ref T5 t3 = ref frame.Reference<T5>(5);
-		target(ref t, arg, ref t2, arg2, arg3, ref t3);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		T3 arg3 = frame.Value<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		target(ref arg0, arg1, ref arg2, arg3, arg4, ref arg5);
 		return null;
 	};
 	}
@@ -398,13 +398,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_37_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_37_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_37_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		T1 arg = frame.Value<T1>(1);
-		ref T2 t2 = ref frame.Reference<T2>(2);
-		T3 arg2 = frame.Value<T3>(3);
-		T4 arg3 = frame.Value<T4>(4);
-		ref T5 t3 = ref frame.Reference<T5>(5);
-		return target(ref t, arg, ref t2, arg2, arg3, ref t3);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		T3 arg3 = frame.Value<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		return target(ref arg0, arg1, ref arg2, arg3, arg4, ref arg5);
 	};
 	}
 
@@ -416,13 +416,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_38_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_38_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_38_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		ref T1 t = ref frame.Reference<T1>(1);
-		ref T2 t2 = ref frame.Reference<T2>(2);
-		T3 arg2 = frame.Value<T3>(3);
-		T4 arg3 = frame.Value<T4>(4);
-		ref T5 t3 = ref frame.Reference<T5>(5);
-		target(arg, ref t, ref t2, arg2, arg3, ref t3);
+		T0 arg0 = frame.Value<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		T3 arg3 = frame.Value<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		target(arg0, ref arg1, ref arg2, arg3, arg4, ref arg5);
 		return null;
 	};
 	}
@@ -435,13 +435,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_38_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_38_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_38_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		ref T1 t = ref frame.Reference<T1>(1);
-		ref T2 t2 = ref frame.Reference<T2>(2);
-		T3 arg2 = frame.Value<T3>(3);
-		T4 arg3 = frame.Value<T4>(4);
-		ref T5 t3 = ref frame.Reference<T5>(5);
-		return target(arg, ref t, ref t2, arg2, arg3, ref t3);
+		T0 arg0 = frame.Value<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		T3 arg3 = frame.Value<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		return target(arg0, ref arg1, ref arg2, arg3, arg4, ref arg5);
 	};
 	}
 
@@ -453,13 +453,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_39_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_39_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_39_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		ref T1 t2 = ref frame.Reference<T1>(1);
-		ref T2 t3 = ref frame.Reference<T2>(2);
-		T3 arg = frame.Value<T3>(3);
-		T4 arg2 = frame.Value<T4>(4);
-		ref T5 t4 = ref frame.Reference<T5>(5);
-		target(ref t, ref t2, ref t3, arg, arg2, ref t4);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		T3 arg3 = frame.Value<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		target(ref arg0, ref arg1, ref arg2, arg3, arg4, ref arg5);
 		return null;
 	};
 	}
@@ -472,13 +472,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_39_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_39_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_39_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		ref T1 t2 = ref frame.Reference<T1>(1);
-		ref T2 t3 = ref frame.Reference<T2>(2);
-		T3 arg = frame.Value<T3>(3);
-		T4 arg2 = frame.Value<T4>(4);
-		ref T5 t4 = ref frame.Reference<T5>(5);
-		return target(ref t, ref t2, ref t3, arg, arg2, ref t4);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
+		ref T2 arg2 = ref frame.Reference<T2>(2);
+		T3 arg3 = frame.Value<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		return target(ref arg0, ref arg1, ref arg2, arg3, arg4, ref arg5);
 	};
 	}
 
@@ -490,13 +490,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_40_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_40_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_40_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		T1 arg2 = frame.Value<T1>(1);
-		T2 arg3 = frame.Value<T2>(2);
-		ref T3 t = ref frame.Reference<T3>(3);
+		T0 arg0 = frame.Value<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
+		T2 arg2 = frame.Value<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
 		T4 arg4 = frame.Value<T4>(4);
-		ref T5 t2 = ref frame.Reference<T5>(5);
-		target(arg, arg2, arg3, ref t, arg4, ref t2);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		target(arg0, arg1, arg2, ref arg3, arg4, ref arg5);
 		return null;
 	};
 	}
@@ -509,13 +509,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_40_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_40_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_40_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		T1 arg2 = frame.Value<T1>(1);
-		T2 arg3 = frame.Value<T2>(2);
-		ref T3 t = ref frame.Reference<T3>(3);
+		T0 arg0 = frame.Value<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
+		T2 arg2 = frame.Value<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
 		T4 arg4 = frame.Value<T4>(4);
-		ref T5 t2 = ref frame.Reference<T5>(5);
-		return target(arg, arg2, arg3, ref t, arg4, ref t2);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		return target(arg0, arg1, arg2, ref arg3, arg4, ref arg5);
 	};
 	}
 
@@ -527,13 +527,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_41_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_41_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_41_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		T1 arg = frame.Value<T1>(1);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
 		T2 arg2 = frame.Value<T2>(2);
-		ref T3 t2 = ref frame.Reference<T3>(3);
-		T4 arg3 = frame.Value<T4>(4);
-		ref T5 t3 = ref frame.Reference<T5>(5);
-		target(ref t, arg, arg2, ref t2, arg3, ref t3);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		target(ref arg0, arg1, arg2, ref arg3, arg4, ref arg5);
 		return null;
 	};
 	}
@@ -546,13 +546,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_41_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_41_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_41_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		T1 arg = frame.Value<T1>(1);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		T1 arg1 = frame.Value<T1>(1);
 		T2 arg2 = frame.Value<T2>(2);
-		ref T3 t2 = ref frame.Reference<T3>(3);
-		T4 arg3 = frame.Value<T4>(4);
-		ref T5 t3 = ref frame.Reference<T5>(5);
-		return target(ref t, arg, arg2, ref t2, arg3, ref t3);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		return target(ref arg0, arg1, arg2, ref arg3, arg4, ref arg5);
 	};
 	}
 
@@ -564,13 +564,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_42_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_42_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_42_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		ref T1 t = ref frame.Reference<T1>(1);
+		T0 arg0 = frame.Value<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
 		T2 arg2 = frame.Value<T2>(2);
-		ref T3 t2 = ref frame.Reference<T3>(3);
-		T4 arg3 = frame.Value<T4>(4);
-		ref T5 t3 = ref frame.Reference<T5>(5);
-		target(arg, ref t, arg2, ref t2, arg3, ref t3);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		target(arg0, ref arg1, arg2, ref arg3, arg4, ref arg5);
 		return null;
 	};
 	}
@@ -583,13 +583,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_42_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_42_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_42_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		T0 arg = frame.Value<T0>(0);
-		ref T1 t = ref frame.Reference<T1>(1);
+		T0 arg0 = frame.Value<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
 		T2 arg2 = frame.Value<T2>(2);
-		ref T3 t2 = ref frame.Reference<T3>(3);
-		T4 arg3 = frame.Value<T4>(4);
-		ref T5 t3 = ref frame.Reference<T5>(5);
-		return target(arg, ref t, arg2, ref t2, arg3, ref t3);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		return target(arg0, ref arg1, arg2, ref arg3, arg4, ref arg5);
 	};
 	}
 
@@ -601,13 +601,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_43_V<T0, T1, T2, T3, T4, T5> target = (UHInvoke.Delegate_6_43_V<T0, T1, T2, T3, T4, T5>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_43_V<T0, T1, T2, T3, T4, T5>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		ref T1 t2 = ref frame.Reference<T1>(1);
-		T2 arg = frame.Value<T2>(2);
-		ref T3 t3 = ref frame.Reference<T3>(3);
-		T4 arg2 = frame.Value<T4>(4);
-		ref T5 t4 = ref frame.Reference<T5>(5);
-		target(ref t, ref t2, arg, ref t3, arg2, ref t4);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
+		T2 arg2 = frame.Value<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		target(ref arg0, ref arg1, arg2, ref arg3, arg4, ref arg5);
 		return null;
 	};
 	}
@@ -620,13 +620,13 @@ public static partial class UHInvoke
 		UHInvoke.Delegate_6_43_R<T0, T1, T2, T3, T4, T5, TR> target = (UHInvoke.Delegate_6_43_R<T0, T1, T2, T3, T4, T5, TR>)method.CreateDelegate(typeof(UHInvoke.Delegate_6_43_R<T0, T1, T2, T3, T4, T5, TR>));
 		return delegate(UHInvoke.Frame frame)
 	{
-		ref T0 t = ref frame.Reference<T0>(0);
-		ref T1 t2 = ref frame.Reference<T1>(1);
-		T2 arg = frame.Value<T2>(2);
-		ref T3 t3 = ref frame.Reference<T3>(3);
-		T4 arg2 = frame.Value<T4>(4);
-		ref T5 t4 = ref frame.Reference<T5>(5);
-		return target(ref t, ref t2, arg, ref t3, arg2, ref t4);
+		ref T0 arg0 = ref frame.Reference<T0>(0);
+		ref T1 arg1 = ref frame.Reference<T1>(1);
+		T2 arg2 = frame.Value<T2>(2);
+		ref T3 arg3 = ref frame.Reference<T3>(3);
+		T4 arg4 = frame.Value<T4>(4);
+		ref T5 arg5 = ref frame.Reference<T5>(5);
+		return target(ref arg0, ref arg1, arg2, ref arg3, arg4, ref arg5);
 	};
 	}
 }

@@ -15,18 +15,18 @@ public static partial class UHInvoke {
         return (frame) => {
             // A ref local aliases the frame slot itself, so anything the target writes through
             // this parameter is visible in the frame after the call returns.
-            ref T0 a = ref frame.Reference<T0>(0);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
             // Value reads take a copy. If the target assigns to this parameter, the frame slot
             // keeps its old value.
-            T1 b = frame.Value<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
+            T1 arg1 = frame.Value<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
             // The lambda returns the target's result as the invoker's result. Any exception from
             // the target propagates out of the invoker unchanged.
-            return target.Invoke(ref a, b, c, ref h, ref i, ref l, n);
+            return target.Invoke(ref arg0, arg1, arg2, ref arg3, ref arg4, ref arg5, arg6);
         };
     }
 
@@ -36,14 +36,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_58_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_58_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_58_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_58_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
-            target.Invoke(a, ref b, c, ref h, ref i, ref l, n);
+            T0 arg0 = frame.Value<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
+            target.Invoke(arg0, ref arg1, arg2, ref arg3, ref arg4, ref arg5, arg6);
             // Void targets give no result, so the invoker returns default, which is null for its
             // reference return type.
             return default;
@@ -56,14 +56,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_58_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_58_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_58_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_58_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
-            return target.Invoke(a, ref b, c, ref h, ref i, ref l, n);
+            T0 arg0 = frame.Value<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
+            return target.Invoke(arg0, ref arg1, arg2, ref arg3, ref arg4, ref arg5, arg6);
         };
     }
 
@@ -73,14 +73,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_59_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_59_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_59_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_59_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
-            target.Invoke(ref a, ref b, c, ref h, ref i, ref l, n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
+            target.Invoke(ref arg0, ref arg1, arg2, ref arg3, ref arg4, ref arg5, arg6);
             return default;
         };
     }
@@ -91,14 +91,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_59_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_59_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_59_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_59_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
-            return target.Invoke(ref a, ref b, c, ref h, ref i, ref l, n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
+            return target.Invoke(ref arg0, ref arg1, arg2, ref arg3, ref arg4, ref arg5, arg6);
         };
     }
 
@@ -108,14 +108,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_60_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_60_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_60_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_60_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
-            target.Invoke(a, b, ref c, ref h, ref i, ref l, n);
+            T0 arg0 = frame.Value<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
+            target.Invoke(arg0, arg1, ref arg2, ref arg3, ref arg4, ref arg5, arg6);
             return default;
         };
     }
@@ -126,14 +126,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_60_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_60_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_60_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_60_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
-            return target.Invoke(a, b, ref c, ref h, ref i, ref l, n);
+            T0 arg0 = frame.Value<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
+            return target.Invoke(arg0, arg1, ref arg2, ref arg3, ref arg4, ref arg5, arg6);
         };
     }
 
@@ -143,14 +143,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_61_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_61_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_61_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_61_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
-            target.Invoke(ref a, b, ref c, ref h, ref i, ref l, n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
+            target.Invoke(ref arg0, arg1, ref arg2, ref arg3, ref arg4, ref arg5, arg6);
             return default;
         };
     }
@@ -161,14 +161,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_61_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_61_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_61_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_61_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
-            return target.Invoke(ref a, b, ref c, ref h, ref i, ref l, n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
+            return target.Invoke(ref arg0, arg1, ref arg2, ref arg3, ref arg4, ref arg5, arg6);
         };
     }
 
@@ -179,14 +179,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_62_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_62_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_62_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_62_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
-            target.Invoke(a, ref b, ref c, ref h, ref i, ref l, n);
+            T0 arg0 = frame.Value<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
+            target.Invoke(arg0, ref arg1, ref arg2, ref arg3, ref arg4, ref arg5, arg6);
             return default;
         };
     }
@@ -197,14 +197,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_62_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_62_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_62_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_62_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
-            return target.Invoke(a, ref b, ref c, ref h, ref i, ref l, n);
+            T0 arg0 = frame.Value<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
+            return target.Invoke(arg0, ref arg1, ref arg2, ref arg3, ref arg4, ref arg5, arg6);
         };
     }
 
@@ -215,14 +215,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_63_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_63_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_63_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_63_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
-            target.Invoke(ref a, ref b, ref c, ref h, ref i, ref l, n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
+            target.Invoke(ref arg0, ref arg1, ref arg2, ref arg3, ref arg4, ref arg5, arg6);
             return default;
         };
     }
@@ -233,14 +233,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_63_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_63_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_63_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_63_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            ref T3 h = ref frame.Reference<T3>(3);
-            ref T4 i = ref frame.Reference<T4>(4);
-            ref T5 l = ref frame.Reference<T5>(5);
-            T6 n = frame.Value<T6>(6);
-            return target.Invoke(ref a, ref b, ref c, ref h, ref i, ref l, n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            ref T4 arg4 = ref frame.Reference<T4>(4);
+            ref T5 arg5 = ref frame.Reference<T5>(5);
+            T6 arg6 = frame.Value<T6>(6);
+            return target.Invoke(ref arg0, ref arg1, ref arg2, ref arg3, ref arg4, ref arg5, arg6);
         };
     }
 
@@ -251,15 +251,15 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_64_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_64_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_64_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_64_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
+            T0 arg0 = frame.Value<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
             // The last slot is aliased here, unlike in masks below 64, where it is always copied.
-            ref T6 n = ref frame.Reference<T6>(6);
-            target.Invoke(a, b, c, h, i, l, ref n);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            target.Invoke(arg0, arg1, arg2, arg3, arg4, arg5, ref arg6);
             return default;
         };
     }
@@ -270,14 +270,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_64_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_64_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_64_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_64_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            return target.Invoke(a, b, c, h, i, l, ref n);
+            T0 arg0 = frame.Value<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            return target.Invoke(arg0, arg1, arg2, arg3, arg4, arg5, ref arg6);
         };
     }
 
@@ -287,14 +287,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_65_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_65_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_65_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_65_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            target.Invoke(ref a, b, c, h, i, l, ref n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            target.Invoke(ref arg0, arg1, arg2, arg3, arg4, arg5, ref arg6);
             return default;
         };
     }
@@ -305,14 +305,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_65_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_65_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_65_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_65_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            return target.Invoke(ref a, b, c, h, i, l, ref n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            return target.Invoke(ref arg0, arg1, arg2, arg3, arg4, arg5, ref arg6);
         };
     }
 
@@ -322,14 +322,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_66_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_66_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_66_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_66_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            target.Invoke(a, ref b, c, h, i, l, ref n);
+            T0 arg0 = frame.Value<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            target.Invoke(arg0, ref arg1, arg2, arg3, arg4, arg5, ref arg6);
             return default;
         };
     }
@@ -340,14 +340,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_66_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_66_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_66_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_66_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            return target.Invoke(a, ref b, c, h, i, l, ref n);
+            T0 arg0 = frame.Value<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            return target.Invoke(arg0, ref arg1, arg2, arg3, arg4, arg5, ref arg6);
         };
     }
 
@@ -357,14 +357,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_67_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_67_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_67_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_67_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            target.Invoke(ref a, ref b, c, h, i, l, ref n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            target.Invoke(ref arg0, ref arg1, arg2, arg3, arg4, arg5, ref arg6);
             return default;
         };
     }
@@ -375,14 +375,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_67_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_67_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_67_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_67_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            T2 c = frame.Value<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            return target.Invoke(ref a, ref b, c, h, i, l, ref n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            return target.Invoke(ref arg0, ref arg1, arg2, arg3, arg4, arg5, ref arg6);
         };
     }
 
@@ -392,14 +392,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_68_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_68_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_68_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_68_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            target.Invoke(a, b, ref c, h, i, l, ref n);
+            T0 arg0 = frame.Value<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            target.Invoke(arg0, arg1, ref arg2, arg3, arg4, arg5, ref arg6);
             return default;
         };
     }
@@ -410,14 +410,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_68_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_68_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_68_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_68_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            return target.Invoke(a, b, ref c, h, i, l, ref n);
+            T0 arg0 = frame.Value<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            return target.Invoke(arg0, arg1, ref arg2, arg3, arg4, arg5, ref arg6);
         };
     }
 
@@ -427,14 +427,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_69_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_69_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_69_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_69_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            target.Invoke(ref a, b, ref c, h, i, l, ref n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            target.Invoke(ref arg0, arg1, ref arg2, arg3, arg4, arg5, ref arg6);
             return default;
         };
     }
@@ -445,14 +445,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_69_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_69_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_69_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_69_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            return target.Invoke(ref a, b, ref c, h, i, l, ref n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            return target.Invoke(ref arg0, arg1, ref arg2, arg3, arg4, arg5, ref arg6);
         };
     }
 
@@ -462,14 +462,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_70_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_70_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_70_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_70_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            target.Invoke(a, ref b, ref c, h, i, l, ref n);
+            T0 arg0 = frame.Value<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            target.Invoke(arg0, ref arg1, ref arg2, arg3, arg4, arg5, ref arg6);
             return default;
         };
     }
@@ -480,14 +480,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_70_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_70_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_70_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_70_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            return target.Invoke(a, ref b, ref c, h, i, l, ref n);
+            T0 arg0 = frame.Value<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            return target.Invoke(arg0, ref arg1, ref arg2, arg3, arg4, arg5, ref arg6);
         };
     }
 
@@ -497,14 +497,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_71_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_71_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_71_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_71_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            target.Invoke(ref a, ref b, ref c, h, i, l, ref n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            target.Invoke(ref arg0, ref arg1, ref arg2, arg3, arg4, arg5, ref arg6);
             return default;
         };
     }
@@ -515,14 +515,14 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_71_R<T0, T1, T2, T3, T4, T5, T6, TR>(MethodInfo method) {
         Delegate_7_71_R<T0, T1, T2, T3, T4, T5, T6, TR> target = (Delegate_7_71_R<T0, T1, T2, T3, T4, T5, T6, TR>)method.CreateDelegate(typeof(Delegate_7_71_R<T0, T1, T2, T3, T4, T5, T6, TR>));
         return (frame) => {
-            ref T0 a = ref frame.Reference<T0>(0);
-            ref T1 b = ref frame.Reference<T1>(1);
-            ref T2 c = ref frame.Reference<T2>(2);
-            T3 h = frame.Value<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            return target.Invoke(ref a, ref b, ref c, h, i, l, ref n);
+            ref T0 arg0 = ref frame.Reference<T0>(0);
+            ref T1 arg1 = ref frame.Reference<T1>(1);
+            ref T2 arg2 = ref frame.Reference<T2>(2);
+            T3 arg3 = frame.Value<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            return target.Invoke(ref arg0, ref arg1, ref arg2, arg3, arg4, arg5, ref arg6);
         };
     }
 
@@ -532,16 +532,16 @@ public static partial class UHInvoke {
     private static Invoker Bind_7_72_V<T0, T1, T2, T3, T4, T5, T6>(MethodInfo method) {
         Delegate_7_72_V<T0, T1, T2, T3, T4, T5, T6> target = (Delegate_7_72_V<T0, T1, T2, T3, T4, T5, T6>)method.CreateDelegate(typeof(Delegate_7_72_V<T0, T1, T2, T3, T4, T5, T6>));
         return (frame) => {
-            T0 a = frame.Value<T0>(0);
-            T1 b = frame.Value<T1>(1);
-            T2 c = frame.Value<T2>(2);
+            T0 arg0 = frame.Value<T0>(0);
+            T1 arg1 = frame.Value<T1>(1);
+            T2 arg2 = frame.Value<T2>(2);
             // Slot 3 is read by reference and its neighbours by value. The frame index must match
             // the parameter position, or the wrong slot is aliased.
-            ref T3 h = ref frame.Reference<T3>(3);
-            T4 i = frame.Value<T4>(4);
-            T5 l = frame.Value<T5>(5);
-            ref T6 n = ref frame.Reference<T6>(6);
-            target.Invoke(a, b, c, ref h, i, l, ref n);
+            ref T3 arg3 = ref frame.Reference<T3>(3);
+            T4 arg4 = frame.Value<T4>(4);
+            T5 arg5 = frame.Value<T5>(5);
+            ref T6 arg6 = ref frame.Reference<T6>(6);
+            target.Invoke(arg0, arg1, arg2, ref arg3, arg4, arg5, ref arg6);
             return default;
         };
     }
