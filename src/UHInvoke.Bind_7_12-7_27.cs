@@ -2,8 +2,6 @@ using System.Reflection;
 
 public static partial class UHInvoke
 {
-
-#region _7_12_V
 	/// <summary>
 	/// The number after the seven is a bit mask of which parameters are passed by reference, lowest
 	/// bit first. Here 12 is binary 1100, so parameters 2 and 3 are by reference and the rest by
@@ -54,8 +52,6 @@ public static partial class UHInvoke
 			return del(arg0,arg1,ref arg2,ref arg3,arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_13_V
 	/// <summary>
 	/// 13 is binary 1101, so parameters 0, 2 and 3 are by reference.
 	/// </summary>
@@ -90,8 +86,6 @@ public static partial class UHInvoke
 			return del(ref arg0,arg1,ref arg2,ref arg3,arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_14_V
 	/// <summary>
 	/// 14 is binary 1110, so parameters 1, 2 and 3 are by reference.
 	/// </summary>
@@ -124,8 +118,6 @@ public static partial class UHInvoke
 			return del(arg0,ref arg1,ref arg2,ref arg3,arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_15_V
 	/// <summary>
 	/// 15 is binary 1111, so parameters 0 through 3 are by reference.
 	/// </summary>
@@ -158,8 +150,6 @@ public static partial class UHInvoke
 			return del(ref arg0,ref arg1,ref arg2,ref arg3,arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_16_V
 	/// <summary>
 	/// 16 is binary 10000, so only parameter 4 is by reference. Slots 5 and 6 lie above every mask
 	/// used here and are always read by value.
@@ -193,8 +183,6 @@ public static partial class UHInvoke
 			return del(arg0,arg1,arg2,arg3,ref arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_17_V
 	/// <summary>
 	/// 17 is binary 10001, so parameters 0 and 4 are by reference.
 	/// </summary>
@@ -227,8 +215,6 @@ public static partial class UHInvoke
 			return del(ref arg0,arg1,arg2,arg3,ref arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_18_V
 	/// <summary>
 	/// 18 is binary 10010, so parameters 1 and 4 are by reference.
 	/// </summary>
@@ -261,8 +247,6 @@ public static partial class UHInvoke
 			return del(arg0,ref arg1,arg2,arg3,ref arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_19_V
 	/// <summary>
 	/// 19 is binary 10011, so parameters 0, 1 and 4 are by reference.
 	/// </summary>
@@ -295,8 +279,6 @@ public static partial class UHInvoke
 			return del(ref arg0,ref arg1,arg2,arg3,ref arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_20_V
 	/// <summary>
 	/// 20 is binary 10100, so parameters 2 and 4 are by reference.
 	/// </summary>
@@ -329,8 +311,6 @@ public static partial class UHInvoke
 			return del(arg0,arg1,ref arg2,arg3,ref arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_21_V
 	/// <summary>
 	/// 21 is binary 10101, so parameters 0, 2 and 4 are by reference.
 	/// </summary>
@@ -363,8 +343,6 @@ public static partial class UHInvoke
 			return del(ref arg0,arg1,ref arg2,arg3,ref arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_22_V
 	/// <summary>
 	/// 22 is binary 10110, so parameters 1, 2 and 4 are by reference.
 	/// </summary>
@@ -397,8 +375,6 @@ public static partial class UHInvoke
 			return del(arg0,ref arg1,ref arg2,arg3,ref arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_23_V
 	/// <summary>
 	/// 23 is binary 10111, so parameters 0, 1, 2 and 4 are by reference.
 	/// </summary>
@@ -431,8 +407,6 @@ public static partial class UHInvoke
 			return del(ref arg0,ref arg1,ref arg2,arg3,ref arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_24_V
 	/// <summary>
 	/// 24 is binary 11000, so parameters 3 and 4 are by reference.
 	/// </summary>
@@ -465,8 +439,6 @@ public static partial class UHInvoke
 			return del(arg0,arg1,arg2,ref arg3,ref arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_25_V
 	/// <summary>
 	/// 25 is binary 11001, so parameters 0, 3 and 4 are by reference.
 	/// </summary>
@@ -499,8 +471,6 @@ public static partial class UHInvoke
 			return del(ref arg0,arg1,arg2,ref arg3,ref arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_26_V
 	/// <summary>
 	/// 26 is binary 11010, so parameters 1, 3 and 4 are by reference.
 	/// </summary>
@@ -533,8 +503,6 @@ public static partial class UHInvoke
 			return del(arg0,ref arg1,arg2,ref arg3,ref arg4,arg5,arg6);
 		});
 	}
-#endregion
-#region _7_27_V
 	/// <summary>
 	/// 27 is binary 11011, so parameters 0, 1, 3 and 4 are by reference. This mask has only a void
 	/// form here.
@@ -556,5 +524,4 @@ public static partial class UHInvoke
 			return null;
 		});
 	}
-#endregion
 }
