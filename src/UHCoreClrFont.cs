@@ -249,7 +249,7 @@ public static class UHCoreClrFont {
             FieldInfo pointer=null;
             // m_Ptr is searched declared-only up the base chain, so the nearest declaration is the
             // one used.
-            for(var type=self.GetType();type!=null&&pointer==null;type=type.BaseType) pointer=type.GetField("m_Ptr",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Static|BindingFlags.Instance|BindingFlags.DeclaredOnly);
+            for(var type=self.GetType();type!=null&&pointer==null;type=type.BaseType) pointer=type.GetField("m_Ptr",Flags|BindingFlags.DeclaredOnly);
             if(pointer==null||pointer.IsStatic||pointer.FieldType!=typeof(nint)) throw new NotSupportedException("m_Ptr storage absent");
             nint value=(nint)pointer.GetValue(self);
             if(value==IntPtr.Zero) throw new InvalidOperationException("Native pointer unavailable");
@@ -336,9 +336,9 @@ public static class UHCoreClrFont {
             return result;
         }
         var call=new BindingCall(self,owner,pointerSelf);
-        nint read=Entry(owner,getter+"_Injected");
-        if(!write) return objectValue?call.ReadFont(read):call.ReadInt(read);
-        nint write_=Entry(owner,setter+"_Injected");
+        nint readEntry=Entry(owner,getter+"_Injected");
+        if(!write) return objectValue?call.ReadFont(readEntry):call.ReadInt(readEntry);
+        nint writeEntry=Entry(owner,setter+"_Injected");
         if(objectValue) {
             // Only a live Font or null may be written. Subclasses are refused because the exact
             // type is compared.
@@ -346,18 +346,18 @@ public static class UHCoreClrFont {
             // Each write is bracketed by reads: the setter is checked against the getter, and the
             // value read back must match what was written. A mismatch throws instead of leaving a
             // silently different native state.
-            call.ReadFont(read);
-            call.WriteFont(write_,value);
-            object actual=call.ReadFont(read);
+            call.ReadFont(readEntry);
+            call.WriteFont(writeEntry,value);
+            object actual=call.ReadFont(readEntry);
             // Fonts are compared by native identity, the pointer or the EntityId raw value, not by
             // managed reference.
             if(value==null?actual!=null:!call.Same(actual,value)) throw new InvalidOperationException(type+" native font identity mismatch");
             return actual;
         }
         int integer=(int)value;
-        call.ReadInt(read);
-        call.WriteInt(write_,integer);
-        int proven=call.ReadInt(read);
+        call.ReadInt(readEntry);
+        call.WriteInt(writeEntry,integer);
+        int proven=call.ReadInt(readEntry);
         if(proven!=integer) throw new InvalidOperationException(type+" integer property mismatch");
         return proven;
     }
@@ -391,17 +391,17 @@ public static class UHCoreClrFont {
         var colorType=Find("UnityEngine.Color32");
         var array=colorType.MakeArrayType();
         var setter=texture2D.GetMethod("SetPixels32",Flags,null,new[]{array,typeof(int)},null);
-        var full=setter!=null;
-        var setterFallback=setter??Method(texture2D,"SetPixels32",array);
+        var takesMipLevel=setter!=null;
+        var setPixels32=setter??Method(texture2D,"SetPixels32",array);
         var apply=Method(texture2D,"Apply",typeof(bool),typeof(bool));
-        var native=Array.CreateInstance(colorType,size);
+        var pixels=Array.CreateInstance(colorType,size);
         object color=Activator.CreateInstance(colorType);
         // A probe with alpha 127 in element 0 confirms that Color32 is 4 bytes laid out r, g, b,
         // a. The raw writes below depend on alpha being at offset 3.
-        colorType.GetField("a",Flags).SetValue(color,(byte)127); native.SetValue(color,0);
+        colorType.GetField("a",Flags).SetValue(color,(byte)127); pixels.SetValue(color,0);
         // The array is pinned only while raw pointers write into it. It is freed before the
         // managed setter runs.
-        var handle=GCHandle.Alloc(native,GCHandleType.Pinned);
+        var handle=GCHandle.Alloc(pixels,GCHandleType.Pinned);
         try {
             byte* p=(byte*)handle.AddrOfPinnedObject();
             if((int)typeof(UHCoreClrFont).GetMethod("ValueSize",Flags).MakeGenericMethod(colorType).Invoke(null,null)!=4||*p!=0||p[1]!=0||p[2]!=0||p[3]!=127) throw new NotSupportedException("Unknown Color32 layout");
@@ -410,7 +410,7 @@ public static class UHCoreClrFont {
             // 255, 0x80.
             for(int i=0;i<size;i++) { p[4*i]=255; p[4*i+1]=255; p[4*i+2]=255; p[4*i+3]=q[i]; }
         } finally { handle.Free(); }
-        setterFallback.Invoke(texture,full?new object[]{native,0}:new object[]{native});
+        setPixels32.Invoke(texture,takesMipLevel?new object[]{pixels,0}:new object[]{pixels});
         // Apply(false, false) uploads without regenerating mipmaps and keeps the texture readable.
         apply.Invoke(texture,new object[]{false,false});
     }

@@ -133,9 +133,9 @@ public static partial class UHStorage {
     /// Pointer-typed fields are handled as nint, because a pointer type cannot be a generic
     /// argument of Operations&lt;T&gt;.
     /// </summary>
-    private static Location Leaf(Location l, FieldInfo field, nint offset) {
+    private static Location Leaf(Location parent, FieldInfo field, nint offset) {
         return new Location {
-            Parent = l,
+            Parent = parent,
             Offset = offset,
             Type = field.FieldType.IsPointer ? typeof(nint) : field.FieldType,
             Fields = new FieldInfo[0],
