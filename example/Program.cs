@@ -30,7 +30,7 @@ public static class Program {
     }
 
     public static void Main() {
-        // Job 2: a Vector2-like struct of two floats in unmanaged memory.
+        // A Vector2-like struct of two floats in unmanaged memory.
         nint value = Words(0);
         Marshal.WriteInt32(value, 0, BitConverter.SingleToInt32Bits(1.5f));
         Marshal.WriteInt32(value, 4, BitConverter.SingleToInt32Bits(2.5f));
@@ -43,11 +43,11 @@ public static class Program {
         UHStorage.Operate(1, wire, 0, item2, 9f, Tag, 4);
         Console.WriteLine("storage after field write: " + UHStorage.Operate(3, wire, 0, null, null, Tag, 0));
 
-        // Job 3: the raw metadata block of the library's module.
+        // The raw metadata block of the library's module.
         object[] metadata = UHMetadata.GetRawMetadata(typeof(UHStorage).Module);
         Console.WriteLine("metadata: address 0x" + ((IntPtr)metadata[0]).ToString("x") + ", length " + metadata[1]);
 
-        // Job 1: framework methods called from argument words, as the host lays them out.
+        // Framework methods called from argument words, as the host lays them out.
         nint five = Words(5), nine = Words(9), parsed = Words(0);
         Console.WriteLine("Math.Max(5, 9): " + UHInvoke.InvokeStorage(typeof(Math).GetMethod("Max", new[] { typeof(int), typeof(int) }), 0, Words(five, nine), 0, 0, Tag)[0] + " via " + UHInvoke.GetLastRoute());
         object[] result = UHInvoke.InvokeStorage(typeof(int).GetMethod("TryParse", new[] { typeof(string), typeof(int).MakeByRefType() }), 0, Words(Handle("1234"), parsed), 0, 0, Tag);
@@ -56,7 +56,7 @@ public static class Program {
         result = UHInvoke.InvokeStorage(typeof(int).GetMethod("Parse", new[] { typeof(string) }), 0, Words(Handle("not a number")), 0, 0, Tag);
         Console.WriteLine("int.Parse(\"not a number\"): " + (result == null ? "failed, " + UHInvoke.GetLastError().Split('\n')[0] : result[0]));
 
-        // Jobs 4 to 6, on a few objects of the engine stand-in.
+        // A few objects of the engine stand-in.
         UnityEngine.TextMesh mesh = new UnityEngine.TextMesh();
         UnityEngine.Font font = new UnityEngine.Font();
         UnityEngine.GameObject hidden = new UnityEngine.GameObject();
