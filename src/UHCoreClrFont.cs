@@ -1,5 +1,3 @@
-#pragma warning disable CS0169, CS0649, CS8600, CS8619
-
 using System;
 using System.Collections.Generic;
 using System.Reflection;
